@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
-using Eclr.Core;
 using Eclr.Pcos;
 
-using Eclr.Pcos.IOGatewayLib;
-using Eclr.Pcos.IOLib;
 
 //Use components from the lower layer
 

@@ -1,7 +1,6 @@
 using System;
 using System.Iec61131Lib;
 using Eclr.Pcos;
-using Eclr.Pcos.Interop;
 
 namespace NameSpace_IO_RtMotIF
 {

@@ -278,8 +278,8 @@ namespace ProConOS_eCLR
         public static bool Variable000;
         public static bool Variable001;
         public static uint Variable002;
-        public static bool GroupFlag1;
-        public static bool GroupFlag2;
+        public static bool GR1;
+        public static bool GR2;
         public static bool Change;
         public static bool Set2;
         public static bool Set1;
@@ -557,8 +557,8 @@ namespace ProConOS_eCLR
         /// <summary>
         /// These two are set to their start values 1 and 2 by __Init, not by a field initializer.
         /// </summary>
-        public static short InitialValue1;
-        public static short InitialValue2;
+        public static short int1;
+        public static short int2;
         /// <summary>
         /// INT markers take two bytes each, at 272 to 335.
         /// </summary>
@@ -882,7 +882,7 @@ namespace ProConOS_eCLR
         /// because __RInit dereferences it with no check.
         /// </summary>
         [Retain]
-        public static unsafe __ResGlobalVars* RetainedGlobals;
+        public static unsafe __ResGlobalVars* __R;
 
         /// <summary>
         /// Points every located variable at its byte in the shared, header or status memory block.
@@ -1318,8 +1318,8 @@ namespace ProConOS_eCLR
         /// </summary>
         public static void __Init()
         {
-            InitialValue1 = 1;
-            InitialValue2 = 2;
+            int1 = 1;
+            int2 = 2;
         }
 
         /// <summary>
@@ -1327,7 +1327,7 @@ namespace ProConOS_eCLR
         /// </summary>
         public static unsafe void __RInit()
         {
-            (*RetainedGlobals).__RInit();
+            (*__R).__RInit();
         }
     }
 }

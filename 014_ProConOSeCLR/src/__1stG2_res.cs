@@ -12,6 +12,27 @@ namespace ProConOS_eCLR
         public void rctor() { }
         public void __RInit() { }
     }
+
+    /// <summary>
+    /// The base pointers of the memory areas that ResGlobalVars.Initialize adds its offsets to.
+    /// </summary>
+    public class __DataAreas
+    {
+        public unsafe static void* SharedMemPtr;
+
+        public unsafe static void* HeaderMemPtr;
+
+        public unsafe static void* StatusMemPtr;
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public unsafe static void InitializeAreas()
+        {
+            SharedMemPtr = cSharedMemory.GetMemPtr();
+            // The header area holds addresses 0 to 8, the status area addresses from 2000.
+            HeaderMemPtr = Eclr.Pcos.M1_1.GetMemPtr();
+            StatusMemPtr = Eclr.Pcos.M1_2.GetMemPtr();
+        }
+    }
 }
 namespace ProConOS_eCLR
 {

@@ -1,7 +1,6 @@
 using System;
 using Eclr.Pcos;
 using System.Iec61131Lib;
-using System.Iec61131Lib.Operate;
 
 namespace NameSpace_IO_Driver
 {

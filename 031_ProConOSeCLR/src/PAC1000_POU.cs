@@ -1,25 +1,5 @@
 using System.Xml.Serialization;
 using System.Iec61131Lib;
-using ResourceClass;
-using PcosDataTypes;
-using ProConOS4;
-using ProConOS4.strings;
-using ProConOS4.Activation;
-using ProConOS4.OS;
-using ProConOS4.Multicast;
-using ProConOS4.Socket;
-using ProConOS4.File;
-using ProConOS4.Com;
-using ProConOS4.Com.Modbus;
-using ProConOS4.Memory;
-using ProConOS4.Heartbeat;
-using ProConOS4.ExceptionHandling;
-using ProConOS4.Timer;
-using ProConOS4.PCProtect;
-using ProConOS4.HealthService;
-using ProConOS4.Tcp;
-using ProConOS4.Can;
-using __1stPAC1000_ResourceEx;
 
 namespace ProConOS_eCLR {
     /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Iec61131Lib;
-using System.Inp.StdInpSet;
 using Eclr;
-using Eclr.AProcess;
-using Eclr.BaseInput;
 using Eclr.Pcos;
 
 namespace NameSpace_IO_MemDrv

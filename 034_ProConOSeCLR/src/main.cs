@@ -4,9 +4,7 @@ using System.Collections; // mscorlib
 using System.Reflection; // mscorlib
 using System.Runtime.CompilerServices; // std
 using System.Iec61131Lib; // pcoslib
-using System.ProConOS; // pcoslib
 using Eclr; // eclrlib
-using __1stResourceEx; // __1stResourceEx
 using ProConOS_eCLR;
 namespace ProConOS_eCLR{
 /* -------------------- Attribute-Code ------------------------- */
