@@ -1,9 +1,12 @@
 // The host's part: starts a resource, feeds it device values and shows what it computes.
 extern alias G2;
+extern alias PAC1000;
+extern alias SysCpu;
 
 using System;
 using System.Collections.Generic;
 using Eclr.Pcos;
+using RTC_APILib;
 
 public static class Program
 {
@@ -12,7 +15,13 @@ public static class Program
         switch (args.Length > 0 ? args[0] : "")
         {
             case "G2": return RunG2();
-            default: return Fail("unknown command '" + string.Join(" ", args) + "'; commands: G2");
+            case "SysCpu": return RunSysCpu();
+            case "PAC1000": return RunPac1000();
+            case "IO" when args.Length == 2: return RunIO(args[1]);
+            case "RT" when args.Length == 2 && byte.TryParse(args[1], out byte n):
+                Console.WriteLine(RT.MAILBOX_DEPTH(n));
+                return 0;
+            default: return Fail("unknown command '" + string.Join(" ", args) + "'; commands: G2, SysCpu, PAC1000, IO NAME, RT N (0 to 255)");
         }
     }
 
@@ -80,6 +89,45 @@ public static class Program
             " TIME_SYN_FAIL=" + Bit(control.TIME_SYN_FAIL.DI) +
             " PLC_GR=" + control.PLC_GR.DI +
             " PLC_SYS_TICK_CNT=" + *G2::ProConOS_eCLR.ResGlobalVars.PLC_SYS_TICK_CNT));
+    }
+
+    // The SysCpu resource: simulated input bytes and main's OPC outputs in; main's lamps and
+    // displays and the output bytes out.
+    private static int RunSysCpu()
+    {
+        Host.ColdStart(typeof(SysCpu::ProConOS_eCLR.__Resource).Assembly);
+        SysCpu::ProConOS_eCLR.main main = SysCpu::ProConOS_eCLR.__Task.main;
+        byte[] inputs = Host.SimulationIO.Inputs(0), outputs = Host.SimulationIO.Outputs(0);
+        var names = new Dictionary<string, Action<int>>
+        {
+            ["in0"] = v => inputs[0] = (byte)v,
+            ["in1"] = v => inputs[1] = (byte)v,
+            ["dataout"] = v => main.DATA_OUT = v != 0,
+            ["aout"] = v => main.A_OUT = (byte)v,
+        };
+        return RunPhases(names, "cycles", 1, 100, () => Console.WriteLine(
+            "LED001=" + Bit(main.LED001) + " LED002=" + Bit(main.LED002) +
+            " A_DSP1=" + main.A_DSP1 + " A_DSP2=" + main.A_DSP2 +
+            " out0=" + outputs[0] + " out1=" + outputs[1]));
+    }
+
+    // The PAC1000 resource, whose one program holds no logic: counts the cycles run.
+    private static int RunPac1000()
+    {
+        Host.ColdStart(typeof(PAC1000::ProConOS_eCLR.__PAC1000_Resource).Assembly);
+        return RunPhases(new Dictionary<string, Action<int>>(), "cycles", 1, 100,
+            () => Console.WriteLine("cycles run: " + Host.Milliseconds / 100));
+    }
+
+    private static int RunIO(string name)
+    {
+        Type[] drivers = Host.FindIODrivers(typeof(NameSpace_IO_Driver.classIO_cifXDrv).Assembly, name);
+        if (drivers.Length == 0)
+            return Fail("no I/O driver named '" + name + "'");
+        Console.WriteLine(drivers[0].FullName + ": one I/O cycle read");
+        foreach (string read in Host.IOCycle(Activator.CreateInstance(drivers[0])))
+            Console.WriteLine(read);
+        return 0;
     }
 
     private static int Bit(bool value) => value ? 1 : 0;

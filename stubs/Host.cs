@@ -1,6 +1,7 @@
 // Stand-in for the IEC 61131-3 runtime's own part, the host: cold start of a resource assembly,
-// its cycles and its millisecond clock.
+// its cycles and its millisecond clock, and the I/O drivers found by name and run.
 using System;
+using System.Collections.Generic;
 using System.Iec61131Lib;
 using System.Linq;
 using System.Reflection;
@@ -64,6 +65,48 @@ namespace Eclr.Pcos
             *(uint*)M1_1.GetMemPtr() = Milliseconds;
             foreach (MethodInfo process in Started.GetMethods(Declared | BindingFlags.Static).Where(m => m.Name.StartsWith("__Process_")))
                 Call(process, null);
+        }
+
+        /// <summary>The classes of the assembly whose IODriver attribute carries this name.</summary>
+        public static Type[] FindIODrivers(Assembly assembly, string name)
+        {
+            return assembly.GetTypes().Where(t => t.GetCustomAttribute<IODriverAttribute>()?.Name == name).ToArray();
+        }
+
+        /// <summary>One whole I/O cycle through a driver; gives what each read returned.</summary>
+        public static List<string> IOCycle(object driver)
+        {
+            object Do(string name, params object[] args) =>
+                driver.GetType().GetMethod(name).Invoke(driver, BindingFlags.DoNotWrapExceptions, null, args, null);
+
+            var read = new List<string>();
+            byte* buffer = stackalloc byte[4];
+            object bufferArg = Pointer.Box(buffer, typeof(byte*));
+            Do("Init", new[] { new IOGroup() }, new[] { new IOGroup() });
+            Do("Open");
+            Do("BeginReadAll");
+            Do("BeginReadGroup", 0);
+            foreach (string name in new[] { "ReadByte", "ReadInt16", "ReadInt32", "ReadSByte", "ReadUInt16", "ReadUInt32", "ReadSingle", "ReadDouble" })
+                read.Add(name + "=" + Do(name, 0));
+            Do("ReadByteBuffer", 0, bufferArg, 4);
+            read.Add("ReadByteBuffer=" + string.Join(",", new Span<byte>(buffer, 4).ToArray()));
+            Do("EndReadGroup");
+            Do("EndReadAll");
+            Do("BeginWriteAll");
+            Do("BeginWriteGroup", 0);
+            Do("WriteSByte", 0, (sbyte)1);
+            Do("WriteInt16", 0, (short)1);
+            Do("WriteInt32", 0, 1);
+            Do("WriteByte", 0, (byte)1);
+            Do("WriteUInt16", 0, (ushort)1);
+            Do("WriteUInt32", 0, 1u);
+            Do("WriteSingle", 0, 1f);
+            Do("WriteDouble", 0, 1d);
+            Do("WriteByteBuffer", 0, bufferArg, 4);
+            Do("EndWriteGroup");
+            Do("EndWriteAll");
+            Do("Close");
+            return read;
         }
 
         // Creates every task, program and function block that a class holds, through all levels,

@@ -1,5 +1,6 @@
 extern alias G2;
 
+using System.Iec61131Lib;
 using Eclr.Pcos;
 using G2::ProConOS_eCLR;
 using G2EclrNativeFW;
@@ -106,5 +107,15 @@ public class G2Tests
     {
         Assert.IsType<G2_Protection>(__Ts_SSP.ProtSSP);
         Host.Cycle(100);
+    }
+
+    [Fact]
+    public unsafe void MarkersAndSystemVariablesLandAtTheirAtAddresses()
+    {
+        Assert.True(__DataAreas.HeaderMemPtr == M1_1.GetMemPtr() && __DataAreas.StatusMemPtr == M1_2.GetMemPtr());
+        Located.AssertAtAddresses(typeof(ResGlobalVars), at =>
+            at.Prefix == LocationPrefix.M ? Located.At(__DataAreas.SharedMemPtr, at.Byte)
+            : at.Byte < 2000 ? Located.At(__DataAreas.HeaderMemPtr, at.Byte)
+            : Located.At(__DataAreas.StatusMemPtr, at.Byte - 2000));
     }
 }
