@@ -51,7 +51,7 @@ public static class Program
                 else if (inputs.TryGetValue(parts[0], out Action<int> set))
                     set(value);
                 else
-                    return Fail("unknown name '" + parts[0] + "'; names: " + string.Join(", ", inputs.Keys) + ", " + runName);
+                    return Fail("unknown name '" + parts[0] + "'; names: " + string.Join(", ", new List<string>(inputs.Keys) { runName }));
             }
             show();
         }
