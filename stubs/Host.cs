@@ -17,8 +17,8 @@ namespace Eclr.Pcos
         /// <summary>The runtime's millisecond clock.</summary>
         public static uint Milliseconds;
 
-        /// <summary>The resource class of the last cold start.</summary>
-        public static Type Started;
+        // The resource class of the last cold start.
+        private static Type started;
 
         /// <summary>The simulated I/O of the last cold start's resource.</summary>
         public static SimulationIO SimulationIO;
@@ -52,7 +52,7 @@ namespace Eclr.Pcos
             Call(resource.GetMethod("__PreInitializeIOs"), null);
             foreach (FieldInfo task in resource.GetFields(Declared | BindingFlags.Static).Where(f => f.IsDefined(typeof(TASKAttribute))))
                 Call(task.FieldType.GetMethod("__Init"), task.GetValue(null));
-            Started = resource;
+            started = resource;
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Eclr.Pcos
         {
             Milliseconds += milliseconds;
             *(uint*)M1_1.GetMemPtr() = Milliseconds;
-            foreach (MethodInfo process in Started.GetMethods(Declared | BindingFlags.Static).Where(m => m.Name.StartsWith("__Process_")))
+            foreach (MethodInfo process in started.GetMethods(Declared | BindingFlags.Static).Where(m => m.Name.StartsWith("__Process_")))
                 Call(process, null);
         }
 

@@ -20,16 +20,12 @@ namespace System.Iec61131Lib
     public class ATAttribute : Attribute
     {
         public readonly LocationPrefix Prefix;
-        public readonly string TypeName;
         public readonly int Byte;
-        public readonly int Bit;
 
         public ATAttribute(LocationPrefix prefix, string typeName, int byteAddress, int bit = 0)
         {
             Prefix = prefix;
-            TypeName = typeName;
             Byte = byteAddress;
-            Bit = bit;
         }
     }
 
@@ -37,12 +33,10 @@ namespace System.Iec61131Lib
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class AT_M1Attribute : Attribute
     {
-        public readonly int Address;
         public readonly int Size;
 
         public AT_M1Attribute(int address, int size)
         {
-            Address = address;
             Size = size;
         }
     }

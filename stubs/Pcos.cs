@@ -28,7 +28,7 @@ namespace Eclr.Pcos
     /// </summary>
     public class SimulationIO
     {
-        public const int GroupSize = 256;
+        private const int GroupSize = 256;
         private readonly Dictionary<int, byte[]> inputs = new Dictionary<int, byte[]>();
         private readonly Dictionary<int, byte[]> outputs = new Dictionary<int, byte[]>();
         private int group;
