@@ -1,6 +1,5 @@
 extern alias PAC1000;
 
-using System.Iec61131Lib;
 using Eclr.Pcos;
 using PAC1000::ProConOS_eCLR;
 using Xunit;
