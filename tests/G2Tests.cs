@@ -117,5 +117,7 @@ public class G2Tests
             at.Prefix == LocationPrefix.M ? Located.At(__DataAreas.SharedMemPtr, at.Byte)
             : at.Byte < 2000 ? Located.At(__DataAreas.HeaderMemPtr, at.Byte)
             : Located.At(__DataAreas.StatusMemPtr, at.Byte - 2000));
+        ((short*)M1_2.GetMemPtr())[7] = 0x0155;
+        Assert.Equal(0x0155, *ResGlobalVars.PLC_SYSTASK_AVAILABLE);
     }
 }

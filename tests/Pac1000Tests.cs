@@ -26,5 +26,7 @@ public class Pac1000Tests
         Assert.True(__DataAreas.TypeInfoArea == __TInfo0.Info.GetMemPtr() && __DataAreas.DummyTypeInfoArea == __TInfoDummy.Info.GetMemPtr());
         Located.AssertAtAddresses(typeof(ResGlobalVars), at =>
             at.Byte < 2000 ? Located.At(__DataAreas.SystemArea, at.Byte) : Located.At(__DataAreas.PlcStatusArea, at.Byte - 2000));
+        ((short*)M1_2.GetMemPtr())[7] = 0x0155;
+        Assert.Equal(0x0155, *ResGlobalVars.PLC_SYSTASK_AVAILABLE);
     }
 }

@@ -45,7 +45,9 @@ public class SysCpuTests
     public unsafe void StatusBytesAndTheTickCountReadBackThroughTheGlobals()
     {
         ((byte*)M1_2.GetMemPtr())[16] = 1;
+        ((short*)M1_2.GetMemPtr())[7] = 0x0155;
         Assert.True(*ResGlobalVars.PLCMODE_ON);
+        Assert.Equal(0x0155, *ResGlobalVars.PLC_SYSTASK_AVAILABLE);
         ((byte*)M1_2.GetMemPtr())[16] = 0;
 
         Host.Cycle(100);

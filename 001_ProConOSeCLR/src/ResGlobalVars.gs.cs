@@ -143,7 +143,7 @@ namespace ProConOS_eCLR
     [AT( LocationPrefix.M, "INT", 2012 )]
     [ReadOnly]
     public static unsafe Int16*    PLC_TASK_AVAILABLE;                // available PLC tasks (0..5) interpreted as 0000010101010101 (LSB first - LSBit means Task 1 Bit 0x0001)
-    [AT( LocationPrefix.M, "INT", 2016 )]
+    [AT( LocationPrefix.M, "INT", 2014 )]
     [ReadOnly]
     public static unsafe Int16*    PLC_SYSTASK_AVAILABLE;             // available SYS tasks (0..5) interpreted as 0000010101010101 (LSB first - LSBit means Task 1 Bit 0x0001)
     [AT( LocationPrefix.M, "BOOL", 2018, 0 )]
@@ -203,7 +203,7 @@ namespace ProConOS_eCLR
       PLC_TASK_AVAILABLE = 
         (Int16*) ((Byte*) __DataAreas.StatusBlock + 12); // MemorySize = 64
       PLC_SYSTASK_AVAILABLE = 
-        (Int16*) ((Byte*) __DataAreas.StatusBlock + 16); // MemorySize = 64
+        (Int16*) ((Byte*) __DataAreas.StatusBlock + 14); // MemorySize = 64
       PLCDEBUG_FORCE = 
         (Boolean*) ((Byte*) __DataAreas.StatusBlock + 18); // MemorySize = 64
       PLCDEBUG_BPSET = 

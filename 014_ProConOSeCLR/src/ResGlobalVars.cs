@@ -865,7 +865,7 @@ namespace ProConOS_eCLR
         [AT(LocationPrefix.I, "INT", 2012)]
         [ReadOnly]
         public static unsafe short* PLC_TASK_AVAILABLE;
-        [AT(LocationPrefix.I, "INT", 2016)]
+        [AT(LocationPrefix.I, "INT", 2014)]
         [ReadOnly]
         public static unsafe short* PLC_SYSTASK_AVAILABLE;
         [AT(LocationPrefix.I, "BOOL", 2018, 0)]
@@ -1307,7 +1307,7 @@ namespace ProConOS_eCLR
             PLC_MAX_ERRORS = (int*)((byte*)__DataAreas.StatusMemPtr + 4);
             PLC_ERRORS = (int*)((byte*)__DataAreas.StatusMemPtr + 8);
             PLC_TASK_AVAILABLE = (short*)((byte*)__DataAreas.StatusMemPtr + 12);
-            PLC_SYSTASK_AVAILABLE = (short*)((byte*)__DataAreas.StatusMemPtr + 16);
+            PLC_SYSTASK_AVAILABLE = (short*)((byte*)__DataAreas.StatusMemPtr + 14);
             PLCDEBUG_FORCE = (BitField0*)((byte*)__DataAreas.StatusMemPtr + 18);
             PLCDEBUG_BPSET = (BitField0*)((byte*)__DataAreas.StatusMemPtr + 19);
             PLCDEBUG_POWERFLOW = (BitField0*)((byte*)__DataAreas.StatusMemPtr + 20);

@@ -70,10 +70,10 @@ namespace ProConOS_eCLR
       public unsafe static Int16* PLC_TASK_AVAILABLE;
 
       /// <summary>
-      /// This INT at 2016 spans bytes 2016 and 2017, the same bytes as PLCMODE_ON and
+      /// This INT at 2014 spans bytes 2014 and 2015, just before PLCMODE_ON and
       /// PLCMODE_LOADING.
       /// </summary>
-      [System.Iec61131Lib.AT(System.Iec61131Lib.LocationPrefix.M1, "INT", 2016)]
+      [System.Iec61131Lib.AT(System.Iec61131Lib.LocationPrefix.M1, "INT", 2014)]
       [Eclr.ReadOnly()]
       public unsafe static Int16* PLC_SYSTASK_AVAILABLE;
 
@@ -110,7 +110,7 @@ namespace ProConOS_eCLR
          PLC_MAX_ERRORS = (UInt32*)(((Byte*)(__DataAreas.PlcStatusArea)) + 4u);
          PLC_ERRORS = (UInt32*)(((Byte*)(__DataAreas.PlcStatusArea)) + 8u);
          PLC_TASK_AVAILABLE = (Int16*)(((Byte*)(__DataAreas.PlcStatusArea)) + 12u);
-         PLC_SYSTASK_AVAILABLE = (Int16*)(((Byte*)(__DataAreas.PlcStatusArea)) + 16u);
+         PLC_SYSTASK_AVAILABLE = (Int16*)(((Byte*)(__DataAreas.PlcStatusArea)) + 14u);
          PLCDEBUG_FORCE = (BitField0*)(((Byte*)(__DataAreas.PlcStatusArea)) + 18u);
          PLCDEBUG_BPSET = (BitField0*)(((Byte*)(__DataAreas.PlcStatusArea)) + 19u);
          PLCDEBUG_POWERFLOW = (BitField0*)(((Byte*)(__DataAreas.PlcStatusArea)) + 20u);
