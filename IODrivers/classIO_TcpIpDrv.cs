@@ -19,7 +19,7 @@ namespace NameSpace_IO_TcpIpDrv
 		{
 		}
 
-		#region ppublic Methods
+		#region public Methods
 
 		/// <summary>
 		/// The groups are neither stored nor checked here, so every later group number or offset is
