@@ -71,9 +71,9 @@ namespace ProConOS_eCLR
 
         public unsafe static void* TaskArea;
 
-        public unsafe static void* TypeInfoArea;
+        public unsafe static void* TaskInfoArea;
 
-        public unsafe static void* DummyTypeInfoArea;
+        public unsafe static void* DummyTaskInfoArea;
 
         public unsafe static void* SecondarySystemArea;
 
@@ -83,9 +83,9 @@ namespace ProConOS_eCLR
             SystemArea = Eclr.Pcos.M1_1.GetMemPtr();
             PlcStatusArea = Eclr.Pcos.M1_2.GetMemPtr();
             TaskArea = Eclr.Pcos.M1_3.GetMemPtr();
-            TypeInfoArea = __TInfo0.Info.GetMemPtr();
+            TaskInfoArea = __TInfo0.Info.GetMemPtr();
             // This is the start of the first of the 31 dummy slots, M1 5128.
-            DummyTypeInfoArea = __TInfoDummy.Info.GetMemPtr();
+            DummyTaskInfoArea = __TInfoDummy.Info.GetMemPtr();
             SecondarySystemArea = Eclr.Pcos.M2_1.GetMemPtr();
         }
     }

@@ -23,7 +23,7 @@ public class Pac1000Tests
     public unsafe void SystemVariablesLandAtTheirAtAddresses()
     {
         Assert.True(__DataAreas.SystemArea == M1_1.GetMemPtr() && __DataAreas.PlcStatusArea == M1_2.GetMemPtr());
-        Assert.True(__DataAreas.TypeInfoArea == __TInfo0.Info.GetMemPtr() && __DataAreas.DummyTypeInfoArea == __TInfoDummy.Info.GetMemPtr());
+        Assert.True(__DataAreas.TaskInfoArea == __TInfo0.Info.GetMemPtr() && __DataAreas.DummyTaskInfoArea == __TInfoDummy.Info.GetMemPtr());
         Located.AssertAtAddresses(typeof(ResGlobalVars), at =>
             at.Byte < 2000 ? Located.At(__DataAreas.SystemArea, at.Byte) : Located.At(__DataAreas.PlcStatusArea, at.Byte - 2000));
         ((short*)M1_2.GetMemPtr())[7] = 0x0155;
