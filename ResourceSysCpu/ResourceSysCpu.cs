@@ -44,11 +44,8 @@ namespace ProConOS_eCLR
 		{
 			__SIMIO.BeginReadAll() ;
 			__SIMIO.BeginReadGroup(0);
-			bool[] tmpBoolArray0 = new bool[8] ;
-			// Only bit 0 of input byte 0 is mapped; the other seven array slots stay false and are
-			// never read.
-			tmpBoolArray0[0] = ((__SIMIO.ReadByte(0) & 1u) != 0u) ;
-			__Task.main.DATA_IN = tmpBoolArray0[0];
+			// Only bit 0 of input byte 0 is mapped.
+			__Task.main.DATA_IN = ((__SIMIO.ReadByte(0) & 1u) != 0u) ;
 			__Task.main.A_IN = __SIMIO.ReadByte(1) ;
 			__SIMIO.EndReadGroup();
 			__SIMIO.EndReadAll() ;
@@ -63,7 +60,7 @@ namespace ProConOS_eCLR
 			__SIMIO.BeginWriteGroup(0);
 			// Only bit 0 of output byte 0 is driven by DATA_OUT; masking the current byte with 254
 			// keeps bits 1-7 as read. E.g. byte 0xF0 with DATA_OUT true gives 0xF1.
-			__SIMIO.WriteByte(0, (byte)((((byte)0u|(byte)(__Task.main.DATA_OUT?1:0)))|(__SIMIO.ReadByte(0)&254u))) ;
+			__SIMIO.WriteByte(0, (byte)((__Task.main.DATA_OUT?1u:0u)|(__SIMIO.ReadByte(0)&254u))) ;
 			__SIMIO.WriteByte(1, __Task.main.A_OUT) ;
 			__SIMIO.EndWriteGroup();
 			__SIMIO.EndWriteAll() ;
