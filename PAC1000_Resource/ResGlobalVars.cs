@@ -97,7 +97,7 @@ namespace ProConOS_eCLR
       {
          // The offsets are in bytes, which is why each base is cast to Byte* before adding. The
          // UINT at offset 0 and the UDINT at offset 4 are 2 and 4 bytes wide.
-         PLC_SYS_TICK_CNT = (UInt32*)((Byte*)(__DataAreas.SystemArea));
+         PLC_SYS_TICK_CNT = (UInt32*)__DataAreas.SystemArea;
          PLC_TASK_DEFINED = (Int16*)(((Byte*)(__DataAreas.SystemArea)) + 4u);
          PLCMODE_ON = (BitField0*)(((Byte*)(__DataAreas.PlcStatusArea)) + 16u);
          PLCMODE_LOADING = (BitField0*)(((Byte*)(__DataAreas.PlcStatusArea)) + 17u);
@@ -106,7 +106,7 @@ namespace ProConOS_eCLR
          PLCMODE_HALT = (BitField0*)(((Byte*)(__DataAreas.SystemArea)) + 8u);
          // This is the PlcStatusArea base, M1 address 2000. Each following +n matches AT address
          // 2000 + n.
-         PLC_TICKS_PER_SEC = (UInt16*)((Byte*)(__DataAreas.PlcStatusArea));
+         PLC_TICKS_PER_SEC = (UInt16*)__DataAreas.PlcStatusArea;
          PLC_MAX_ERRORS = (UInt32*)(((Byte*)(__DataAreas.PlcStatusArea)) + 4u);
          PLC_ERRORS = (UInt32*)(((Byte*)(__DataAreas.PlcStatusArea)) + 8u);
          PLC_TASK_AVAILABLE = (Int16*)(((Byte*)(__DataAreas.PlcStatusArea)) + 12u);
@@ -132,4 +132,3 @@ namespace ProConOS_eCLR
 
 #pragma warning restore 0219
 }
-#pragma warning restore 0219

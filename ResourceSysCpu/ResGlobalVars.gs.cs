@@ -212,8 +212,8 @@ namespace ProConOS_eCLR
         (Boolean*) ((Byte*) __DataAreas.StatusBlock + 20); // MemorySize = 64
       // Task 1 has its own block at 0x1388. The other tasks each take their own 128-byte slot of
       // the block based at 0x1408.
-      PLC_TASK_1 = (Task_Info_eCLR*) (void*) __DataAreas.TaskInfoBlock1;
-      PLC_TASK_2 = (Task_Info_eCLR*) (void*) __DataAreas.TaskInfoBlock2;
+      PLC_TASK_1 = (Task_Info_eCLR*) __DataAreas.TaskInfoBlock1;
+      PLC_TASK_2 = (Task_Info_eCLR*) __DataAreas.TaskInfoBlock2;
       PLC_TASK_3 = (Task_Info_eCLR*) ((Byte*) __DataAreas.TaskInfoBlock2 + 128);
       PLC_TASK_4 = (Task_Info_eCLR*) ((Byte*) __DataAreas.TaskInfoBlock2 + 128 * 2);
       PLC_TASK_5 = (Task_Info_eCLR*) ((Byte*) __DataAreas.TaskInfoBlock2 + 128 * 3);
