@@ -39,7 +39,7 @@ namespace ProConOS_eCLR
          RemoteLocakKey_43BCU.__Process();
          // Any key-switch value other than 0 gives local control; only 0 gives remote. For
          // example, DO = 0 makes LR_Loc false, and DO = 2 makes it true.
-         LR_Loc = (((RemoteLocakKey_43BCU.DO == (uint)(0)) ? 1 : 0) ^ 1) > 0 ? true : false;
+         LR_Loc = RemoteLocakKey_43BCU.DO != 0;
 
          // Remote is always the inverse of local, so exactly one of the two is set on every cycle.
          LR_Rmt = !LR_Loc;

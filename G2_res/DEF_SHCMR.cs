@@ -24,15 +24,10 @@ namespace ProConOS_eCLR {
     public void __Process(System.Iec61131Lib.__CSS __css) {
       {
         // Either command type alone suffices.
-        __temp_1 = SboRcv_Rmt || DirRcv_Rmt;
-        OutDev = LR_Rmt && __temp_1;
+        OutDev = LR_Rmt && (SboRcv_Rmt || DirRcv_Rmt);
       }
 
       return;
     }
-
-    // Variables;
-    // INTERNAL: ;
-    public bool __temp_1;
     } // DEF_SHCMR;
 } // ProConOS_eCLR;

@@ -25,9 +25,6 @@ namespace ProConOS_eCLR
         [FUNCTION_BLOCK()]public RS RS_3= new RS();
         [FUNCTION_BLOCK()]public TP TP_2= new TP();
         //end var
-        // Temporary variables 
-        public short __temp_1;
-        //End of temporary variables
         
         
         public void __Init()
@@ -79,10 +76,6 @@ namespace ProConOS_eCLR
 
         public unsafe void __Process(__CSS a)
         {
-            // A bool variable lets Set_GR1 and Set_GR2 be ANDed in the integer encoding at the end
-            // of the cycle.
-            bool TRUE_ = true; // For adding bool and int together
-
             {
 
                 CR_SetLedReset_1.__Process(a);
@@ -104,11 +97,11 @@ namespace ProConOS_eCLR
                 CR_SetModeControl_1.Dev1 = DEF_SHCMR_2.OutDev;// Dev1 
 
                 // HIM mapmnvar
-                ACT_GR.FID = (uint)2102272u;// FID 
+                ACT_GR.FID = 2102272u;// FID 
                 // The same FID is used on PLC_GR below, with a different DTYPE and DID, so input
                 // and output address the same function.
-                ACT_GR.DTYPE = (uint)50u;// DTYPE 
-                ACT_GR.DID = (uint)4097u;// DID 
+                ACT_GR.DTYPE = 50u;// DTYPE 
+                ACT_GR.DID = 4097u;// DID 
                 ACT_GR.__Process();
                 // GR1 and GR2 must be refreshed before the key logic and the latches later in this
                 // cycle read them; moving this block below them would make those steps use last
@@ -129,27 +122,27 @@ namespace ProConOS_eCLR
                 // The 30000 ms on-delay means a key press only counts once group 2 has been the
                 // active group for 30 s without interruption; any drop of GR2 restarts the delay.
                 TON_2.IN = ResGlobalVars.GR2;
-                TON_2.PT = (uint)30000u;// PT 
+                TON_2.PT = 30000u;// PT 
                 TON_2.__Process();
                 // Set1 asks for group 1: it needs the key press while group 2 is active and
                 // settled. Set2 below is the same for the opposite direction.
                 ResGlobalVars.Set1 = (KEYIN_F7_2.OUT) & (TON_2.Q);
                 TON_1.IN = ResGlobalVars.GR1;
-                TON_1.PT = (uint)30000u;// PT 
+                TON_1.PT = 30000u;// PT 
                 TON_1.__Process();
                 ResGlobalVars.Set2 = (KEYIN_F7_2.OUT) & (TON_1.Q);
                     
                 TimeSyncFail_1.__Process(a);
                 TIME_SYN_FAIL.DI = TimeSyncFail_1.Failure;// DI 
-                TIME_SYN_FAIL.FID = (uint)5898241u;// FID 
-                TIME_SYN_FAIL.DTYPE = (uint)128u;// DTYPE 
-                TIME_SYN_FAIL.DID = (uint)134279096u;// DID 
+                TIME_SYN_FAIL.FID = 5898241u;// FID 
+                TIME_SYN_FAIL.DTYPE = 128u;// DTYPE 
+                TIME_SYN_FAIL.DID = 134279096u;// DID 
                 TIME_SYN_FAIL.__Process();
                     
                 // Set_GR1 is fed back into its own trigger, so the 500 ms pulse is re-armed from
                 // the latched state each cycle and the latch stays set until Set2 resets it.
                 TP_1.IN = ((*ResGlobalVars.__R).Set_GR1) | (ResGlobalVars.Set1) | (ResGlobalVars.GR1);
-                TP_1.PT = (uint)500u;// PT 
+                TP_1.PT = 500u;// PT 
                 TP_1.__Process();
                 RS_2.SET = TP_1.Q;
                 // A key press confirmed while group 1 has been active for 30 s (Set2) clears the
@@ -160,7 +153,7 @@ namespace ProConOS_eCLR
                 // Mirror of the group 1 chain: Set1 resets this latch, so a confirmed press while
                 // in group 2 moves the request to group 1.
                 TP_2.IN = ((*ResGlobalVars.__R).Set_GR2) | (ResGlobalVars.Set2) | (ResGlobalVars.GR2);
-                TP_2.PT = (uint)500u;// PT 
+                TP_2.PT = 500u;// PT 
                 TP_2.__Process();
                 RS_3.SET = TP_2.Q;
                 RS_3.RESET1 = ResGlobalVars.Set1;
@@ -168,13 +161,12 @@ namespace ProConOS_eCLR
                 (*ResGlobalVars.__R).Set_GR2 = RS_3.Q1;
 
                 // HIM mapmnvar
-                __temp_1 = (short)(((((*ResGlobalVars.__R).Set_GR2 & TRUE_ ? 1 : 0)) * 2));
                 // PLC_GR encodes the latched groups as Set_GR1*1 + Set_GR2*2: group 1 alone gives
                 // 1, group 2 alone gives 2, neither gives 0, and both latched gives 3.
-                PLC_GR.DI = (short)((((((((*ResGlobalVars.__R).Set_GR1 & TRUE_ ? 1 : 0)) * 1)) + __temp_1)));// DI 
-                PLC_GR.FID = (uint)2102272u;// FID 
-                PLC_GR.DTYPE = (uint)49u;// DTYPE 
-                PLC_GR.DID = (uint)1073799584u;// DID 
+                PLC_GR.DI = (short)(((*ResGlobalVars.__R).Set_GR1 ? 1 : 0) + ((*ResGlobalVars.__R).Set_GR2 ? 2 : 0));// DI 
+                PLC_GR.FID = 2102272u;// FID 
+                PLC_GR.DTYPE = 49u;// DTYPE 
+                PLC_GR.DID = 1073799584u;// DID 
                 PLC_GR.__Process();
             }
         }

@@ -82,9 +82,9 @@ namespace ProConOS_eCLR
             F7.__Process(); 
             // Stat copies the reader's ST after the call, so it reflects this cycle's read.
             this.Stat = F7.ST;
-            // Double negation: OUT is true exactly when F7.DO is non-zero, so any non-zero key
-            // value counts as pressed and zero as released.
-            this.OUT = (Convert.ToBoolean((F7.DO ==0))==false);
+            // OUT is true exactly when F7.DO is non-zero, so any non-zero key value counts as
+            // pressed and zero as released.
+            this.OUT = F7.DO != 0;
         } 
     }
 }

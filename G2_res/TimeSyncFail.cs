@@ -11,17 +11,13 @@ namespace ProConOS_eCLR{
 		[FUNCTION_BLOCK()]
 		public G2EclrNativeFW.DIN_UINT TIMESYNCSRC;
 		public ushort SETTING_OFF;
-		public bool __temp_1;
-		public bool __temp_2;
-		public bool __temp_3;
-		public bool __temp_4;
 
 		
 		public  void __Init() {
-			SYNC_ACTIVATE = ((byte)(10));
+			SYNC_ACTIVATE = 10;
 			TIME_SYNC_STATE.__Init();
 			TIMESYNCSRC.__Init();
-			SETTING_OFF = ((ushort)(0));
+			SETTING_OFF = 0;
 		}
 		
 		public  void __RInit() {
@@ -36,18 +32,14 @@ namespace ProConOS_eCLR{
 			TIME_SYNC_STATE.DTYPE = 48U;
 			TIME_SYNC_STATE.DID = 268439586U;
 			TIME_SYNC_STATE.__Process();
-			__temp_1 = (TIME_SYNC_STATE.DO == SYNC_ACTIVATE);
 			TIMESYNCSRC.FID = 2097921U;
 			TIMESYNCSRC.DTYPE = 49U;
 			TIMESYNCSRC.DID = 805318657U;
 			TIMESYNCSRC.__Process();
-			__temp_2 = (TIMESYNCSRC.DO == SETTING_OFF);
-			__temp_3 = !__temp_1;
-			__temp_4 = !__temp_2;
 			// Failure is true only when the sync state read is not 10 and the time source read is
 			// not 0; a configured source with inactive sync raises it, and a source of 0 never
 			// does.
-			Failure = (__temp_3 && __temp_4);
+			Failure = TIME_SYNC_STATE.DO != SYNC_ACTIVATE && TIMESYNCSRC.DO != SETTING_OFF;
 		}
 	}
 }
