@@ -26,7 +26,6 @@ namespace NameSpace_IO_AIoDrv
 
 		#region Eclr methods (Read I/O)
 
-		#region Eclr methods (Read I/O)
 		public void Open()	
 		{ 
 		}
@@ -91,7 +90,6 @@ namespace NameSpace_IO_AIoDrv
 		public void EndReadAll()	
 		{ 
 		}
-		#endregion
 		#endregion
 		#region Eclr methods (Write I/O)
 

@@ -78,7 +78,7 @@ namespace NameSpace_IO_Driver
 			// No input buffer is touched and the offset is ignored, so every BYTE input reads as 0
 			// in every cycle, before and after Open. The cast only names the type of the constant;
 			// a constant 0 already converts to byte, so removing it changes nothing.
-			return ((byte)0);
+			return 0;
 		}
 
 		/// <summary>
@@ -91,7 +91,7 @@ namespace NameSpace_IO_Driver
 			// Every INT16 input reads as 0 for any offset. Because nothing is read from a buffer,
 			// byte order and alignment of a two-byte value at an odd offset have no effect on the
 			// result.
-			return ((Int16)0);
+			return 0;
 		}
 
 		/// <summary>
@@ -104,7 +104,7 @@ namespace NameSpace_IO_Driver
 			// Every INT32 input reads as 0 for any offset. A four-byte value at offset 3 would
 			// span bytes 3 to 6, but nothing is read, so range checks against the group size never
 			// come into play.
-			return ((Int32)0);
+			return 0;
 		}
 
 
@@ -117,7 +117,7 @@ namespace NameSpace_IO_Driver
 		{
 			// Every SBYTE input reads as 0. Zero lies inside the signed range of -128 to 127, so
 			// callers that clamp or range-check the result see a valid value.
-			return ((sbyte)0);
+			return 0;
 		}
 
 		/// <summary>
@@ -129,7 +129,7 @@ namespace NameSpace_IO_Driver
 		{
 			// Every UINT16 input reads as 0, the low end of its range of 0 to 65535. A caller that
 			// decrements this value without a check wraps to 65535 in unchecked arithmetic.
-			return ((UInt16)0);
+			return 0;
 		}
 
 		/// <summary>
@@ -141,7 +141,7 @@ namespace NameSpace_IO_Driver
 		{
 			// Every UINT32 input reads as 0, the low end of its range of 0 to 4294967295.
 			// Subtracting 1 from it without a check wraps to 4294967295 in unchecked arithmetic.
-			return ((UInt32)0);
+			return 0;
 		}
 
 		/// <summary>

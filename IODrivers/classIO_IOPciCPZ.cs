@@ -43,42 +43,42 @@ namespace NameSpace_IO_Driver
         /// </summary>
         public byte ReadByte(int offsetInGroup)  
         {
-           return (byte)0;
+           return 0;
         }
 
         public short ReadInt16(int offsetInGroup)  
         {
-           return (short)0;
+           return 0;
         }
 
         public int ReadInt32(int offsetInGroup)  
         {
-           return (int)0;
+           return 0;
         }
 
         public sbyte ReadSByte(int offsetInGroup)  
         {
-           return (sbyte)0;
+           return 0;
         }
 
         public ushort ReadUInt16(int offsetInGroup)  
         {
-           return (ushort)0;
+           return 0;
         }
 
         public uint ReadUInt32(int offsetInGroup)  
         {
-           return (uint)0;
+           return 0;
         }
 
         public float ReadSingle(int offsetInGroup)  
         {
-           return (float)0.0;
+           return 0;
         }
 
         public double ReadDouble(int offsetInGroup)  
         {
-           return (double)0.0; 
+           return 0; 
         }
 
         /// <summary>
